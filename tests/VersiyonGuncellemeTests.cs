@@ -1,0 +1,61 @@
+using RENTAREN.Parametreler;
+using System.Diagnostics;
+using System.IO;
+using System.Net;
+using System.Threading;
+using Xunit;
+using static Yardimci;
+
+public class VersiyonGuncellemeTests
+{
+    static string Klasor(string versiyon)
+    {
+        string klasor = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+        File.WriteAllText(Path.Combine(klasor, "version.xml"), $"<?xml version=\"1.0\"?><Guncelleme><AppVersion>{versiyon}</AppVersion></Guncelleme>");
+        File.WriteAllText(Path.Combine(klasor, "TORMEVIO DEPO.exe"), "yeni surum");
+        return klasor;
+    }
+
+    [Fact]
+    public void CheckUpdates_ComparesEachVersionWithTheServers()
+    {
+        var vg = VersiyonGuncelleme.Instance;
+        var exe = FileVersionInfo.GetVersionInfo(typeof(VersiyonGuncelleme).Assembly.Location);
+        var durumlar = new[] { (VersiyonGuncelleme.checkStatus.AssemblyVersion, vg.GetAssemblyVersion()),
+            (VersiyonGuncelleme.checkStatus.FileVersion, exe.FileVersion), (VersiyonGuncelleme.checkStatus.ProductVersion, exe.ProductVersion) };
+        foreach (var (durum, versiyon) in durumlar)
+        {
+            int port = GuncellemeSunucusu(Klasor(versiyon), out var sunucu);
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
+            Assert.Equal(0, vg.CheckUpdates(durum));
+            sunucu.Kill();
+        }
+
+        int yeniPort = GuncellemeSunucusu(Klasor("9.9.9.9"), out var yeniSunucu);
+        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", yeniPort);
+        Assert.Equal(1, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.AssemblyVersion));
+        yeniSunucu.Kill();
+        yeniSunucu.WaitForExit();
+        Assert.Equal(-1, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.AssemblyVersion));
+    }
+
+    [Fact]
+    public void Start_DownloadsTheNewVersionIntoUpdates()
+    {
+        // The program as built beside the tests (xunit runs a shadow copy of it, away from its libraries).
+        string updates = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "UPDATES");
+        if (Directory.Exists(updates))
+            Directory.Delete(updates, true);
+        int port = GuncellemeSunucusu(Klasor("9.9.9.9"), out var sunucu);
+        var bilgi = new ProcessStartInfo("mono", $"\"{updates.Replace("UPDATES", "TORMEVIO DEPO.exe")}\"") { UseShellExecute = false };
+        bilgi.EnvironmentVariables["http_proxy"] = "http://127.0.0.1:" + port;
+        bilgi.EnvironmentVariables["MONO_IOMAP"] = "all";
+        var program = Process.Start(bilgi);
+        string indirilen = Path.Combine(updates, "TORMEVIO DEPO.exe");
+        for (int i = 0; i < 300 && !File.Exists(indirilen); i++)
+            Thread.Sleep(100);
+        program.Kill();
+        sunucu.Kill();
+        Assert.Equal("yeni surum", File.ReadAllText(indirilen));
+    }
+}
