@@ -11,32 +11,33 @@ public class VersiyonGuncellemeTests
     static string Klasor(string versiyon)
     {
         string klasor = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
-        File.WriteAllText(Path.Combine(klasor, "version.xml"), $"<?xml version=\"1.0\"?><Guncelleme><AppVersion>{versiyon}</AppVersion></Guncelleme>");
+        Sun(klasor, versiyon);
         File.WriteAllText(Path.Combine(klasor, "TORMEVIO DEPO.exe"), "yeni surum");
         return klasor;
     }
+
+    static void Sun(string klasor, string versiyon) =>
+        File.WriteAllText(Path.Combine(klasor, "version.xml"), $"<?xml version=\"1.0\"?><Guncelleme><AppVersion>{versiyon}</AppVersion></Guncelleme>");
 
     [Fact]
     public void CheckUpdates_ComparesEachVersionWithTheServers()
     {
         var vg = VersiyonGuncelleme.Instance;
         var exe = FileVersionInfo.GetVersionInfo(typeof(VersiyonGuncelleme).Assembly.Location);
-        var durumlar = new[] { (VersiyonGuncelleme.checkStatus.AssemblyVersion, vg.GetAssemblyVersion()),
-            (VersiyonGuncelleme.checkStatus.FileVersion, exe.FileVersion), (VersiyonGuncelleme.checkStatus.ProductVersion, exe.ProductVersion) };
-        foreach (var (durum, versiyon) in durumlar)
-        {
-            int port = GuncellemeSunucusu(Klasor(versiyon), out var sunucu);
-            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", port);
-            Assert.Equal(0, vg.CheckUpdates(durum));
-            sunucu.Kill();
-        }
-
-        int yeniPort = GuncellemeSunucusu(Klasor("9.9.9.9"), out var yeniSunucu);
-        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", yeniPort);
+        string klasor = Klasor("9.9.9.9");
+        WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", GuncellemeSunucusu(klasor, out var sunucu));
         Assert.Equal(1, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.AssemblyVersion));
-        yeniSunucu.Kill();
-        yeniSunucu.WaitForExit();
-        Assert.Equal(-1, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.AssemblyVersion));
+
+        Sun(klasor, vg.GetAssemblyVersion());
+        Assert.Equal(0, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.AssemblyVersion));
+        Sun(klasor, exe.FileVersion);
+        Assert.Equal(0, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.FileVersion));
+        Sun(klasor, exe.ProductVersion);
+        Assert.Equal(0, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.ProductVersion));
+
+        sunucu.Kill();
+        sunucu.WaitForExit();
+        Assert.Equal(-1, vg.CheckUpdates(VersiyonGuncelleme.checkStatus.ProductVersion));
     }
 
     [Fact]
