@@ -37,7 +37,6 @@ static class Yardimci
         }
         clsGenel.MyConnect = "Data Source=" + dosya;
         clsGenel.IstasyonBilgileri.FirmaKodu = "01";
-        clsParametreler.MyParametre.AmbarID = 1;
     }
 
     // The update server's stand-in, serving the given folder; the answer is its port.

@@ -68,7 +68,7 @@ namespace RENTAREN.KopyaBarkodBasimi
         {
             foreach (var item in sapLotBilgisi)
             {
-                string SqlLot = string.Format("SELECT SUM([ANA MİKTAR]) FROM DBO.LotListesi{0} WHERE LOT_NO = @LOT_NO and AMBAR_ID = {1} AND SAP_DocumentNo = @SAP_DOCUMENT_NO", clsGenel.IstasyonBilgileri.FirmaKodu, clsParametreler.MyParametre.AmbarID);
+                string SqlLot = string.Format("SELECT SUM([ANA MİKTAR]) FROM DBO.LotListesi{0} WHERE LOT_NO = @LOT_NO and AMBAR_ID = {1} AND SAP_DocumentNo = @SAP_DOCUMENT_NO", clsGenel.IstasyonBilgileri.FirmaKodu, item.AmbarID);
                 item.ERFMG = MyConnect.Instance.ExecuteScalar_Decimal(clsGenel.MyConnect, SqlLot, CommandType.Text, 60, out MyConnect.Instance.exp,
                     new MyConnect.KomutArgumanlari { Parametre = item.CHARG ?? string.Empty, ParametreAdi = "@LOT_NO" },
                     new MyConnect.KomutArgumanlari { Parametre = item.MESSAGE ?? string.Empty, ParametreAdi = "@SAP_DOCUMENT_NO" });
