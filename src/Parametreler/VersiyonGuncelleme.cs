@@ -48,39 +48,41 @@ namespace RENTAREN.Parametreler
 
             try
             {
-                var xmlFile = new XmlTextReader("http://updates.example/Updates/Mobil/NewDepo/version.xml");
-                xmlFile.DtdProcessing = DtdProcessing.Ignore;
-
-                string evetVersion = string.Empty;
-
-                while (xmlFile.Read())
+                using (var xmlFile = new XmlTextReader("http://updates.example/Updates/Mobil/NewDepo/version.xml"))
                 {
-                    if (xmlFile.Name == "AppVersion")
+                    xmlFile.DtdProcessing = DtdProcessing.Ignore;
+
+                    string evetVersion = string.Empty;
+
+                    while (xmlFile.Read())
                     {
-                        evetVersion = xmlFile.ReadString();
+                        if (xmlFile.Name == "AppVersion")
+                        {
+                            evetVersion = xmlFile.ReadString();
 
-                        break;
+                            break;
+                        }
                     }
-                }
 
-                string kontrolEdilecekYil = string.Empty;
+                    string kontrolEdilecekYil = string.Empty;
 
-                switch (controlSystem)
-                {
-                    case checkStatus.AssemblyVersion:
-                        kontrolEdilecekYil = Instance.GetAssemblyVersion().ToString();
-                        break;
-                    case checkStatus.FileVersion:
-                        kontrolEdilecekYil = Instance.GetFileVersion().ToString();
-                        break;
-                    case checkStatus.ProductVersion:
-                        kontrolEdilecekYil = Instance.GetProductVersion().ToString();
-                        break;
-                }
+                    switch (controlSystem)
+                    {
+                        case checkStatus.AssemblyVersion:
+                            kontrolEdilecekYil = Instance.GetAssemblyVersion().ToString();
+                            break;
+                        case checkStatus.FileVersion:
+                            kontrolEdilecekYil = Instance.GetFileVersion().ToString();
+                            break;
+                        case checkStatus.ProductVersion:
+                            kontrolEdilecekYil = Instance.GetProductVersion().ToString();
+                            break;
+                    }
 
-                if (evetVersion != kontrolEdilecekYil)
-                {
-                    retval = 1;
+                    if (evetVersion != kontrolEdilecekYil)
+                    {
+                        retval = 1;
+                    }
                 }
 
             }
