@@ -52,34 +52,34 @@ namespace RENTAREN.Parametreler
                 {
                     xmlFile.DtdProcessing = DtdProcessing.Ignore;
 
-                    string evetVersion = string.Empty;
+                    string sunucuVersiyonu = string.Empty;
 
                     while (xmlFile.Read())
                     {
                         if (xmlFile.Name == "AppVersion")
                         {
-                            evetVersion = xmlFile.ReadString();
+                            sunucuVersiyonu = xmlFile.ReadString();
 
                             break;
                         }
                     }
 
-                    string kontrolEdilecekYil = string.Empty;
+                    string kontrolEdilecekVersiyon = string.Empty;
 
                     switch (controlSystem)
                     {
                         case checkStatus.AssemblyVersion:
-                            kontrolEdilecekYil = Instance.GetAssemblyVersion().ToString();
+                            kontrolEdilecekVersiyon = Instance.GetAssemblyVersion();
                             break;
                         case checkStatus.FileVersion:
-                            kontrolEdilecekYil = Instance.GetFileVersion().ToString();
+                            kontrolEdilecekVersiyon = Instance.GetFileVersion();
                             break;
                         case checkStatus.ProductVersion:
-                            kontrolEdilecekYil = Instance.GetProductVersion().ToString();
+                            kontrolEdilecekVersiyon = Instance.GetProductVersion();
                             break;
                     }
 
-                    if (evetVersion != kontrolEdilecekYil)
+                    if (sunucuVersiyonu != kontrolEdilecekVersiyon)
                     {
                         retval = 1;
                     }
@@ -97,7 +97,7 @@ namespace RENTAREN.Parametreler
         public void GetDownloadFile()
         {
 
-            string Temp = Assembly.GetEntryAssembly().Location.ToString().Replace("TORMEVIO DEPO.exe", "UPDATES");
+            string Temp = Assembly.GetEntryAssembly().Location.Replace("TORMEVIO DEPO.exe", "UPDATES");
             DirectoryInfo di = new DirectoryInfo(Temp);
 
             if (!di.Exists)
