@@ -102,11 +102,11 @@ INSERT INTO LotListesi01 VALUES ('L1', 1, 'K1', 4), ('L1', 1, 'K1', 5), ('L1', 2
             Tikla(ana, "tsKopyaBarkod");
             using (var frm = Application.OpenForms.OfType<frmKopyaBarkod>().Single())
             {
-                clsKopyaBarkodBasimi.Ambarli1[] Ara(string kutu, string deger)
+                clsKopyaBarkodBasimi.LotBilgisi[] Ara(string kutu, string deger)
                 {
                     Alan<TextBox>(frm, kutu).Text = deger;
                     Enter(frm, kutu + "_KeyDown");
-                    return ((System.Collections.Generic.List<clsKopyaBarkodBasimi.Ambarli1>)Alan<DataGridView>(frm, "dgvLotlar").DataSource).ToArray();
+                    return ((System.Collections.Generic.List<clsKopyaBarkodBasimi.LotBilgisi>)Alan<DataGridView>(frm, "dgvLotlar").DataSource).ToArray();
                 }
 
                 var lot = Ara("txtSiparisNo", "4711").Single();

@@ -28,7 +28,7 @@ namespace RENTAREN.KopyaBarkodBasimi
             LotlariGoster(kayitSayisi, sapLotBilgisi);
         }
 
-        private void LotlariGoster(int kayitSayisi, List<clsKopyaBarkodBasimi.Ambarli1> sapLotBilgisi)
+        private void LotlariGoster(int kayitSayisi, List<clsKopyaBarkodBasimi.LotBilgisi> sapLotBilgisi)
         {
             dgvLotlar.DataSource = sapLotBilgisi;
             lblKayitSayisi.Text = "KAYIT SAYISI: " + kayitSayisi;
