@@ -14,13 +14,13 @@ namespace RENTAREN.Uretim
         }
         private void tsYeniUretim_Click(object sender, EventArgs e)
         {
-            int mdiMax = MdiChildren.Length;
+            int mdiSayisi = MdiChildren.Length;
             frmUretimEkrani uretim = new frmUretimEkrani();
             uretim.MdiParent = this;
             // Screens tile three per row, using the count taken before this one is added. With 4
             // open, x = 1 and y = 1, so it sits one width right and one height down.
-            int x = mdiMax % 3;
-            int y = mdiMax / 3;
+            int x = mdiSayisi % 3;
+            int y = mdiSayisi / 3;
             uretim.Location = new System.Drawing.Point(x * uretim.Width, y * uretim.Height);
             uretim.Show();
         }
@@ -99,11 +99,11 @@ namespace RENTAREN.Uretim
 
                 if (!mpsAcik)
                 {
-                    int mdiMax = MdiChildren.Length;
+                    int mdiSayisi = MdiChildren.Length;
                     frmUretimEkrani uretim = new frmUretimEkrani();
                     uretim.MdiParent = this;
-                    int x = mdiMax % 3;
-                    int y = mdiMax / 3;
+                    int x = mdiSayisi % 3;
+                    int y = mdiSayisi / 3;
                     uretim.Location = new System.Drawing.Point(x * uretim.Width, y * uretim.Height);
                     uretim.Show();
                     uretim.txtSiparisNo.Text = mps._ToString();
